@@ -1,0 +1,18 @@
+using System.CodeDom.Compiler;
+using Xamarin.Forms;
+using Xamarin.Forms.Internals;
+using Xamarin.Forms.Xaml;
+using Xamarin.Forms.Xaml.Diagnostics;
+using EVRERO;
+
+namespace EVRERO.Core.Views
+{
+	[XamlFilePath("Views\\ContactPage.xaml")]
+	public partial class ContactPage : ContentPage
+	{
+		/// <summary>
+		/// Loads the XAML; Prism autowiring supplies the view model that the tap commands bind to.
+		/// </summary>
+		public ContactPage() => InitializeComponent();
+	}
+}
