@@ -7,7 +7,6 @@ using EVRERO;
 
 namespace EVRERO.Core.Views
 {
-	[XamlFilePath("Views\\ContactPage.xaml")]
 	public partial class ContactPage : ContentPage
 	{
 		/// <summary>
