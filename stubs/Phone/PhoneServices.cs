@@ -30,13 +30,16 @@ namespace Phone
 
         public IResourceDictionary GetSystemResources() => new ResourceDictionary();
 
+        // Text sizes in points; a Label asks for the default one as soon as its font size is set.
+        public double GetNamedSize(NamedSize size, Type targetElementType, bool useOldSizes) =>
+            size == NamedSize.Micro ? 10 : size == NamedSize.Medium ? 17 : size == NamedSize.Large ? 22 : 14;
+
         public Ticker CreateTicker() => throw new NotSupportedException();
 
         public string GetHash(string input) => throw new NotSupportedException();
 
         public string GetMD5Hash(string input) => throw new NotSupportedException();
 
-        public double GetNamedSize(NamedSize size, Type targetElementType, bool useOldSizes) => throw new NotSupportedException();
 
         public Color GetNamedColor(string name) => throw new NotSupportedException();
 

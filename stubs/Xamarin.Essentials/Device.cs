@@ -1,0 +1,20 @@
+// Stands in for the phone's side of Xamarin.Essentials: each call prints what the phone would do.
+using System;
+using System.Threading.Tasks;
+
+namespace Xamarin.Essentials
+{
+    public static class Launcher
+    {
+        public static Task<bool> TryOpenAsync(string uri)
+        {
+            Console.WriteLine($"open {uri}");
+            return Task.FromResult(true);
+        }
+    }
+
+    public static class PhoneDialer
+    {
+        public static void Open(string number) => Console.WriteLine($"dial {number}");
+    }
+}
