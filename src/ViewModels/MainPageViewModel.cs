@@ -82,6 +82,7 @@ namespace EVRERO.Core.ViewModels
 
         private async void SharedUrlCommandEx()
         {
+            await Share.RequestAsync(new ShareTextRequest { Uri = "https://school.example/" });
         }
 
         private void CallPhoneNumberCommandEx()

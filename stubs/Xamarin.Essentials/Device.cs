@@ -13,6 +13,20 @@ namespace Xamarin.Essentials
         }
     }
 
+    public static class Share
+    {
+        public static Task RequestAsync(ShareTextRequest request)
+        {
+            Console.WriteLine($"share {request.Uri}");
+            return Task.CompletedTask;
+        }
+    }
+
+    public class ShareTextRequest
+    {
+        public string Uri { get; set; }
+    }
+
     public static class PhoneDialer
     {
         public static void Open(string number) => Console.WriteLine($"dial {number}");

@@ -153,6 +153,13 @@ namespace EVRERO.Core.Tests
         }
 
         [Fact]
+        public void ShareButtonSharesTheSchoolSite()
+        {
+            Tap("btnex2");
+            Assert.Equal("share https://school.example/\n", printed.ToString());
+        }
+
+        [Fact]
         public void HomeLinksOpenOutsideTheApp()
         {
             Tap("btnex3", "facebook", "instagram", "Twiitter");
