@@ -64,9 +64,7 @@ namespace Prism.Navigation
                     ViewModelLocator.SetAutowireViewModel(next, true);
                 if (next is NavigationPage navigationPage)
                     navigationPage.Popped += (sender, e) => (e.Page.BindingContext as IDestructible)?.Destroy();
-                if (parent is NavigationPage parentNavigation)
-                    await parentNavigation.PushAsync(next);
-                else if (parent != null)
+                if (parent != null)
                     await parent.Navigation.PushAsync(next);
                 else
                     Application.Current.MainPage = next;
