@@ -13,8 +13,9 @@ namespace Phone
     {
         public static void Init()
         {
-            Device.PlatformServices = new PhoneServices();
-            DependencyService.RegisterSingleton<ISystemResourcesProvider>(new PhoneServices());
+            var services = new PhoneServices();
+            Device.PlatformServices = services;
+            DependencyService.RegisterSingleton<ISystemResourcesProvider>(services);
         }
 
         public bool IsInvokeRequired => false;
@@ -39,7 +40,6 @@ namespace Phone
         public string GetHash(string input) => throw new NotSupportedException();
 
         public string GetMD5Hash(string input) => throw new NotSupportedException();
-
 
         public Color GetNamedColor(string name) => throw new NotSupportedException();
 

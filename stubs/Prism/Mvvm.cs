@@ -38,9 +38,11 @@ namespace Prism.Mvvm
         // that page where its constructor takes one.
         static void OnAutowireViewModelChanged(BindableObject bindable, object oldValue, object newValue)
         {
+            if ((bool?)newValue != true)
+                return;
             var viewType = bindable.GetType();
             var viewModelType = viewType.Assembly.GetType(viewType.FullName.Replace(".Views.", ".ViewModels.") + "ViewModel");
-            if ((bool?)newValue != true || viewModelType == null)
+            if (viewModelType == null)
                 return;
             var takesNavigation = viewModelType.GetConstructors()
                 .Any(c => c.GetParameters().Select(p => p.ParameterType).SequenceEqual(new[] { typeof(INavigationService) }));
