@@ -88,8 +88,14 @@ namespace EVRERO.Core.ViewModels
         private void CallPhoneNumberCommandEx()
         {
              // PhoneDialer.Open is synchronous. It throws FeatureNotSupportedException on devices
-             // that cannot place calls.
-             PhoneDialer.Open("5550100123");
+             // that cannot place calls, where the button then does nothing.
+             try
+             {
+                 PhoneDialer.Open("5550100123");
+             }
+             catch (FeatureNotSupportedException)
+             {
+             }
         }
 
         private async void GoToContactPageExecute()

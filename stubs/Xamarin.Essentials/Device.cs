@@ -29,6 +29,18 @@ namespace Xamarin.Essentials
 
     public static class PhoneDialer
     {
-        public static void Open(string number) => Console.WriteLine($"dial {number}");
+        // False stands for a device that cannot place calls, such as a tablet; only a test sets it.
+        public static bool CanPlaceCalls { get; set; } = true;
+
+        public static void Open(string number)
+        {
+            if (!CanPlaceCalls)
+                throw new FeatureNotSupportedException();
+            Console.WriteLine($"dial {number}");
+        }
+    }
+
+    public class FeatureNotSupportedException : NotSupportedException
+    {
     }
 }

@@ -150,6 +150,12 @@ namespace EVRERO.Core.Tests
         {
             Tap("btnex1");
             Assert.Equal("dial 5550100123\n", printed.ToString());
+            // A tablet cannot place calls: the tap does nothing and the app stays on the home page.
+            Xamarin.Essentials.PhoneDialer.CanPlaceCalls = false;
+            Tap("btnex1");
+            Xamarin.Essentials.PhoneDialer.CanPlaceCalls = true;
+            Assert.Equal("dial 5550100123\n", printed.ToString());
+            Assert.StartsWith("== Inicio\n", Screen.Text());
         }
 
         [Fact]
