@@ -3,7 +3,7 @@ using Xamarin.Forms.Xaml;
 
 namespace EVRERO.Core.Views
 {
-    public partial class AboutUsPage : global::Xamarin.Forms.ContentPage
+    public partial class AboutUsPage : ContentPage
     {
         /// <summary>
         /// Builds the page from its XAML, which also triggers Prism's view model autowiring.

@@ -2,7 +2,7 @@ using Xamarin.Forms;
 
 namespace EVRERO.Core.Views
 {
-    public partial class GoogleMWebViewPage : global::Xamarin.Forms.ContentPage
+    public partial class GoogleMWebViewPage : ContentPage
     {
         public GoogleMWebViewPage()
         {

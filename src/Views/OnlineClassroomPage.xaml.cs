@@ -2,7 +2,7 @@ using Xamarin.Forms;
 
 namespace EVRERO.Core.Views
 {
-	public partial class OnlineClassroomPage : Xamarin.Forms.ContentPage
+	public partial class OnlineClassroomPage : ContentPage
 	{	
 		public OnlineClassroomPage()
 		{

@@ -1,4 +1,3 @@
-using Prism.Mvvm;
 using Xamarin.Forms;
 
 namespace EVRERO.Core.Views
