@@ -7,9 +7,9 @@ namespace EVRERO.Core.Views
         public GoogleMWebViewPage()
         {
             InitializeComponent();
-            // Cast turns the shared URL into a WebViewSource, only after InitializeComponent
-            // creates wgoogleM.
-            wgoogleM.Source = (WebViewSource)Globals.Google_MUri;
+            // Must follow InitializeComponent, which creates wgoogleM; the shared URL converts to a
+            // WebViewSource.
+            wgoogleM.Source = Globals.Google_MUri;
         }
     }
 }
