@@ -39,7 +39,7 @@ namespace EVRERO.Core.ViewModels
         {
             // Assigned before navigating. Anything that reads it while CommonWebPage is built gets
             // this choice, not an earlier one.
-            Globals.CommonUri = $"https://school.example/?p=379";
+            Globals.CommonUri = "https://school.example/?p=379";
             // The route string must match the name CommonWebPage is registered under for
             // navigation.
             await navigationService.NavigateAsync("CommonWebPage");
@@ -47,25 +47,25 @@ namespace EVRERO.Core.ViewModels
 
         private async void GotoFourCommandEx()
         {
-            Globals.CommonUri = $"https://school.example/?p=441";
+            Globals.CommonUri = "https://school.example/?p=441";
             await navigationService.NavigateAsync("CommonWebPage");
         }
 
         private async void GotoThirdCommandEx()
         {
-            Globals.CommonUri = $"https://school.example/?p=429";
+            Globals.CommonUri = "https://school.example/?p=429";
             await navigationService.NavigateAsync("CommonWebPage");
         }
 
         private async void GotoSeconfCommandEx()
         {
-            Globals.CommonUri = $"https://school.example/?p=424";
+            Globals.CommonUri = "https://school.example/?p=424";
             await navigationService.NavigateAsync("CommonWebPage");
         }
 
         private async void GotoFirstCommandEx()
         {
-            Globals.CommonUri = $"https://school.example/?p=392";
+            Globals.CommonUri = "https://school.example/?p=392";
             await navigationService.NavigateAsync("CommonWebPage");
         }
     }

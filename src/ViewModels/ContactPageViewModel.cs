@@ -27,22 +27,22 @@ namespace EVRERO.Core.ViewModels
         private async void GoToTwiterCommandEx()
         {
             // TryOpenAsync returns false, rather than throwing, when no app can open the link.
-            await Launcher.TryOpenAsync($"https://twitter.com/SchoolAccount");
+            await Launcher.TryOpenAsync("https://twitter.com/SchoolAccount");
         }
 
         private async void GoToInstagramCommandEx()
         {
-            await Launcher.TryOpenAsync($"https://www.instagram.com/school_account/");
+            await Launcher.TryOpenAsync("https://www.instagram.com/school_account/");
         }
 
         private async void GoToFacebookCommandEx()
         {
-            await Launcher.TryOpenAsync($"https://www.facebook.com/school-page/");
+            await Launcher.TryOpenAsync("https://www.facebook.com/school-page/");
         }
 
         private async void GoToGoogleMapsExecute()
         {
-            await Launcher.TryOpenAsync($"https://maps.example/school-location");
+            await Launcher.TryOpenAsync("https://maps.example/school-location");
         }
     }
 }

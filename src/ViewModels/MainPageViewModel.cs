@@ -60,24 +60,24 @@ namespace EVRERO.Core.ViewModels
         {
             // The same link appears in ContactPageViewModel, so changing the account address means
             // changing both places.
-            await Launcher.TryOpenAsync($"https://twitter.com/SchoolAccount");
+            await Launcher.TryOpenAsync("https://twitter.com/SchoolAccount");
         }
 
         private async void GoToInstagramCommandEx()
         {
-            await Launcher.TryOpenAsync($"https://www.instagram.com/school_account/");
+            await Launcher.TryOpenAsync("https://www.instagram.com/school_account/");
         }
 
         private async void GoToFacebookCommandEx()
         {
-            await Launcher.TryOpenAsync($"https://www.facebook.com/school-page/");
+            await Launcher.TryOpenAsync("https://www.facebook.com/school-page/");
         }
 
         private async void GoToUbicationCommandEx()
         {
             // The location opens like the social links, as an external URL through Launcher, not
             // as an in-app map.
-            await Launcher.TryOpenAsync($"https://maps.example/school-location");
+            await Launcher.TryOpenAsync("https://maps.example/school-location");
         }
 
         private async void SharedUrlCommandEx()

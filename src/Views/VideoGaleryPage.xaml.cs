@@ -12,7 +12,7 @@ namespace EVRERO.Core.Views
         {
             InitializeComponent();
 
-            wEVRERO.Source = $"https://school.example/?page_id=256";
+            wEVRERO.Source = "https://school.example/?page_id=256";
         }
     }
 }
